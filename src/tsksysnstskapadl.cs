@@ -11,8 +11,6 @@ namespace tsksysnstsk_
     using System.Collections.Generic;
 
     using Ramco.VW.RT.Web.Core;
-    using Ramco.VW.RT.Web.Core.Service;
-    using Ramco.VW.RT.Web.Core.VWRuleManager;
     using Ramco.VW.RT.Web.Controls;
     using Ramco.VW.RT.State;
     using Plf.Ramco.WebCallout.Interface;
