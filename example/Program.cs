@@ -31,7 +31,7 @@ namespace Example
             IIlboCallOut callOut = (IIlboCallOut)instance;
             IScreenObjectLauncher launcher = null;
             IDataBroker broker = null;
-            var items = new Dictionary<string, object> { { "ControlID", control }, { "EventName", eventName }, { item, value } };
+            var items = new Dictionary<string, object> { ["ControlID"] = control, ["EventName"] = eventName, [item] = value };
 
             Show("Constructor_Start", callOut.Constructor_Start(ref items));
             callOut.AddViewInfo_Start(ref items);

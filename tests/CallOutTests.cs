@@ -163,6 +163,7 @@ namespace Tests
                 Assert.Equal(0, Program.Main(new[] { "ScreenIlboHandler", "btnSave", "Click", "customer_name", "Acme" }));
                 Assert.Contains("GetScreenData_End: <ScreenData><DataItem name=\"customer_name\">Acme</DataItem></ScreenData>", output.ToString());
                 Assert.Contains("message: ILBO0009 | The task failed. | ScreenIlboHandler : PerformTask(sControlID = \"btnSave\", sEventName = \"Click\") |  | 5", output.ToString());
+                Assert.Equal(0, Program.Main(new[] { "ScreenIlboHandler", "btnSave", "Click", "EventName", "Acme" }));
                 Assert.Equal(1, Program.Main(new[] { "IILBO", "btnSave", "Click", "customer_name", "Acme" }));
                 Assert.Equal(1, Program.Main(new[] { "ScreenIlboHandler", "btnSave" }));
             }
