@@ -28,8 +28,7 @@ namespace tsksysnstsk_
             try
             {
                 // Returning null means this layer supplies no control of its own for sControlID.
-                IControl oControl = null;
-                return oControl;
+                return null;
             }
             catch (Exception e)
             {
@@ -57,8 +56,7 @@ namespace tsksysnstsk_
             {
                 // An empty string is returned for every link, item and instance, so callers get ""
                 // rather than null when this layer holds no value.
-                string sResult = "";
-                return sResult;
+                return "";
             }
             catch (Exception e)
             {
@@ -165,8 +163,7 @@ namespace tsksysnstsk_
             try
             {
                 // Returning null means this layer exposes no global variable for sVariable.
-                IGlobalVariable oVariable = null;
-                return oVariable;
+                return null;
             }
             catch (Exception e)
             {
@@ -222,8 +219,7 @@ namespace tsksysnstsk_
             {
                 // One instance is reported for every data structure, so callers loop once over
                 // instance 1 even when no data is held.
-                long nInstances = 1;
-                return nInstances;
+                return 1;
             }
             catch (Exception e)
             {
@@ -513,9 +509,7 @@ namespace tsksysnstsk_
             try
             {
                 // An empty display URL is returned for every tab.
-                string strDisplayURL = "";
-
-                return strDisplayURL;
+                return "";
             }
             catch (Exception e)
             {
@@ -1117,8 +1111,7 @@ namespace tsksysnstsk_
             try
             {
                 // null means no control is supplied at the start stage.
-                IControl oControl = null;
-                return oControl;
+                return null;
             }
             catch (Exception e)
             {
@@ -1137,8 +1130,7 @@ namespace tsksysnstsk_
         {
             try
             {
-                IControl oControl = null;
-                return oControl;
+                return null;
             }
             catch (Exception e)
             {
@@ -1159,8 +1151,7 @@ namespace tsksysnstsk_
             try
             {
                 // null at the end stage likewise supplies no control.
-                IControl oControl = null;
-                return oControl;
+                return null;
             }
             catch (Exception e)
             {
@@ -1179,8 +1170,7 @@ namespace tsksysnstsk_
         {
             try
             {
-                IControl oControl = null;
-                return oControl;
+                return null;
             }
             catch (Exception e)
             {
@@ -1202,8 +1192,7 @@ namespace tsksysnstsk_
             try
             {
                 // The error handler supplies no control and leaves exx as passed.
-                IControl oControl = null;
-                return oControl;
+                return null;
             }
             catch (Exception e)
             {
@@ -1223,8 +1212,7 @@ namespace tsksysnstsk_
         {
             try
             {
-                IControl oControl = null;
-                return oControl;
+                return null;
             }
             catch (Exception e)
             {
@@ -1251,8 +1239,7 @@ namespace tsksysnstsk_
             {
                 // An empty string at the start stage, with sLinkID, sDataItemName and nInstance
                 // passed back unchanged through ref.
-                string sResult = "";
-                return sResult;
+                return "";
             }
             catch (Exception e)
             {
@@ -1273,8 +1260,7 @@ namespace tsksysnstsk_
         {
             try
             {
-                string sResult = "";
-                return sResult;
+                return "";
             }
             catch (Exception e)
             {
@@ -1297,8 +1283,7 @@ namespace tsksysnstsk_
             try
             {
                 // An empty string at the end stage, with the ref arguments left as they came in.
-                string sResult = "";
-                return sResult;
+                return "";
             }
             catch (Exception e)
             {
@@ -1319,8 +1304,7 @@ namespace tsksysnstsk_
         {
             try
             {
-                string sResult = "";
-                return sResult;
+                return "";
             }
             catch (Exception e)
             {
@@ -1344,8 +1328,7 @@ namespace tsksysnstsk_
             try
             {
                 // The error handler returns "" and does not touch exx.
-                string sResult = "";
-                return sResult;
+                return "";
             }
             catch (Exception e)
             {
@@ -1367,8 +1350,7 @@ namespace tsksysnstsk_
         {
             try
             {
-                string sResult = "";
-                return sResult;
+                return "";
             }
             catch (Exception e)
             {
@@ -1392,8 +1374,7 @@ namespace tsksysnstsk_
             try
             {
                 // One instance at the start stage, matching GetDataItemInstances above.
-                long nInstances = 1;
-                return nInstances;
+                return 1;
             }
             catch (Exception e)
             {
@@ -1413,8 +1394,7 @@ namespace tsksysnstsk_
         {
             try
             {
-                long nInstances = 1;
-                return nInstances;
+                return 1;
             }
             catch (Exception e)
             {
@@ -1437,8 +1417,7 @@ namespace tsksysnstsk_
             try
             {
                 // One instance at the end stage.
-                long nInstances = 1;
-                return nInstances;
+                return 1;
             }
             catch (Exception e)
             {
@@ -1458,8 +1437,7 @@ namespace tsksysnstsk_
         {
             try
             {
-                long nInstances = 1;
-                return nInstances;
+                return 1;
             }
             catch (Exception e)
             {
@@ -1481,8 +1459,7 @@ namespace tsksysnstsk_
             try
             {
                 // The error handler also reports one instance and leaves exx untouched.
-                long nInstances = 1;
-                return nInstances;
+                return 1;
             }
             catch (Exception e)
             {
@@ -1503,8 +1480,7 @@ namespace tsksysnstsk_
         {
             try
             {
-                long nInstances = 1;
-                return nInstances;
+                return 1;
             }
             catch (Exception e)
             {
@@ -1664,8 +1640,7 @@ namespace tsksysnstsk_
             {
                 // This overload takes its arguments by ref plus context items, and like the plain
                 // form it returns null.
-                IGlobalVariable oVariable = null;
-                return oVariable;
+                return null;
             }
             catch (Exception e)
             {
@@ -1684,8 +1659,7 @@ namespace tsksysnstsk_
         {
             try
             {
-                IGlobalVariable oVariable = null;
-                return oVariable;
+                return null;
             }
             catch (Exception e)
             {
@@ -3097,9 +3071,7 @@ namespace tsksysnstsk_
             try
             {
                 // An empty display URL at the start stage.
-                string strDisplayURL = "";
-
-                return strDisplayURL;
+                return "";
             }
             catch (Exception e)
             {
@@ -3119,9 +3091,7 @@ namespace tsksysnstsk_
             try
             {
                 // An empty display URL at the end stage.
-                string strDisplayURL = "";
-
-                return strDisplayURL;
+                return "";
             }
             catch (Exception e)
             {
@@ -3143,9 +3113,7 @@ namespace tsksysnstsk_
             try
             {
                 // The error handler returns "" and leaves ex in place.
-                string strDisplayURL = "";
-
-                return strDisplayURL;
+                return "";
             }
             catch (Exception e)
             {
