@@ -2333,7 +2333,7 @@ namespace tsksysnstsk_
               // method text first, so the order changes here.
               MsgObject.AddMessage(sErrNumber, sErrMessage,sMethod, string.Empty, "5"); 
           }
-          catch(Exception ex)
+          catch(Exception)
           {
               //Do Nothing
           }
